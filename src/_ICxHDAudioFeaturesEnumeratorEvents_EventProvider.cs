@@ -1,0 +1,40 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+
+namespace PrideNor
+{
+	internal sealed partial class _ICxHDAudioFeaturesEnumeratorEvents_EventProvider : _ICxHDAudioFeaturesEnumeratorEvents_Event, IDisposable
+	{
+		private IConnectionPointContainer m_ConnectionPointContainer;
+
+		private ArrayList m_aEventSinkHelpers;
+
+		private IConnectionPoint m_ConnectionPoint;
+
+		private void Init()
+		{
+			IConnectionPoint cntctpnt = null;
+			// The Guid needs exactly 16 bytes; the first eight are read little-endian, not in
+			// string order.
+			Guid riid = new Guid(new byte[] { 203, 79, 134, 115, 103, 153, 135, 73, 174, 172, 10, 90, 133, 33, 142, 34 });
+			// With the ComTypes signature, a missing connection point throws a COMException
+			// instead of returning an HRESULT.
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out cntctpnt);
+			m_ConnectionPoint = (IConnectionPoint)cntctpnt;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public _ICxHDAudioFeaturesEnumeratorEvents_EventProvider(object container)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+
+		public void Dispose()
+		{
+			Finalize();
+			GC.SuppressFinalize(this);
+		}
+	}
+}

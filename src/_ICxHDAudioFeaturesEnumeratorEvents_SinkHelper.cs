@@ -1,0 +1,19 @@
+using System.Runtime.InteropServices;
+
+namespace PrideNor
+{
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public sealed class _ICxHDAudioFeaturesEnumeratorEvents_SinkHelper : _ICxHDAudioFeaturesEnumeratorEvents
+	{
+		/// <summary>
+		/// Receives the Advise cookie, which is needed later to Unadvise this sink.
+		/// </summary>
+		public int m_dwCookie;
+
+		internal _ICxHDAudioFeaturesEnumeratorEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+		}
+	}
+}

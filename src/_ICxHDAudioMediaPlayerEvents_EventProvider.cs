@@ -1,0 +1,40 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+
+namespace PrideNor
+{
+	internal sealed partial class _ICxHDAudioMediaPlayerEvents_EventProvider : _ICxHDAudioMediaPlayerEvents_Event, IDisposable
+	{
+		private IConnectionPointContainer m_ConnectionPointContainer;
+
+		private ArrayList m_aEventSinkHelpers;
+
+		private IConnectionPoint m_ConnectionPoint;
+
+		private void Init()
+		{
+			IConnectionPoint cntctpnt = null;
+			// The Guid needs exactly 16 bytes; the first eight are read little-endian, not in
+			// string order.
+			Guid riid = new Guid(new byte[] { 255, 249, 63, 185, 7, 35, 111, 79, 132, 3, 28, 24, 28, 122, 144, 61 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out cntctpnt);
+			m_ConnectionPoint = (IConnectionPoint)cntctpnt;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public _ICxHDAudioMediaPlayerEvents_EventProvider(object container)
+		{
+			// Only stores the container. The cast throws if IConnectionPointContainer is missing,
+			// and the lookup waits for Init.
+			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+
+		public void Dispose()
+		{
+			Finalize();
+			GC.SuppressFinalize(this);
+		}
+	}
+}
