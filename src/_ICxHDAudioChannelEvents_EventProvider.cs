@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
+using System.Threading;
 
 namespace PrideNor
 {
@@ -54,6 +55,30 @@ namespace PrideNor
 			// time.
 			Finalize();
 			GC.SuppressFinalize(this);
+		}
+
+		public void Finalize()
+		{
+			// The finalizer's work, which Dispose runs too: every sink still advised is unadvised
+			// and the connection point released, under the lock that add and remove take. Like any
+			// finalizer it lets no exception out.
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_ICxHDAudioChannelEvents_SinkHelper socket in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(socket.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 		}
 	}
 }

@@ -96,6 +96,21 @@ namespace PrideNor
 			}
 		}
 
+		/// <summary>
+		/// The interface's event, so that += and -= on it run add_ and remove_ above.
+		/// </summary>
+		event _ICxHDAudioJackConfigEnumeratorEvents_OnChangeSpeakerConfigEventHandler _ICxHDAudioJackConfigEnumeratorEvents_Event.OnChangeSpeakerConfig
+		{
+			add
+			{
+				add_OnChangeSpeakerConfig(value);
+			}
+			remove
+			{
+				remove_OnChangeSpeakerConfig(value);
+			}
+		}
+
 		public _ICxHDAudioJackConfigEnumeratorEvents_EventProvider(object container)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
@@ -105,6 +120,30 @@ namespace PrideNor
 		{
 			Finalize();
 			GC.SuppressFinalize(this);
+		}
+
+		public void Finalize()
+		{
+			// The finalizer's work, which Dispose runs too: every sink still advised is unadvised
+			// and the connection point released, under the lock that add and remove take. Like any
+			// finalizer it lets no exception out.
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_ICxHDAudioJackConfigEnumeratorEvents_SinkHelper socket in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(socket.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 		}
 	}
 }
