@@ -31,9 +31,9 @@ namespace PrideNor
 
 		public void Finalize()
 		{
-			// The finalizer's work, which Dispose runs too: every sink still advised is unadvised
-			// and the connection point released, under the lock that add and remove take. Like any
-			// finalizer it lets no exception out.
+			// The finalizer's work, which Dispose runs too: with no sinks to unadvise, it releases
+			// the connection point under the provider's lock. Like any finalizer it lets no exception
+			// out.
 			Monitor.Enter(this);
 			try
 			{
