@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace PrideNor
 {
 	[ComVisible(false)]
-	[TypeLibType((short)4112)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[ComEventInterface(typeof(_ICxHDAudioChannelEvents), typeof(_ICxHDAudioChannelEvents_EventProvider))]
 	public interface _ICxHDAudioChannelEvents_Event
 	{

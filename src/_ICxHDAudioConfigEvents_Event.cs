@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace PrideNor
 {
 	[ComVisible(false)]
-	[TypeLibType((short)4112)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface _ICxHDAudioConfigEvents_Event
 	{
 	}

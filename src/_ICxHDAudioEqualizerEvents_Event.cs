@@ -6,7 +6,7 @@ namespace PrideNor
 	/// Declares no events. The attribute ties the source interface to its provider type.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType((short)4112)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[ComEventInterface(typeof(_ICxHDAudioEqualizerEvents), typeof(_ICxHDAudioEqualizerEvents_EventProvider))]
 	public interface _ICxHDAudioEqualizerEvents_Event
 	{
