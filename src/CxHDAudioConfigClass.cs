@@ -59,7 +59,7 @@ namespace PrideNor
 
 		[DispId(31)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(4372)]
+		[TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FDefaultCollelem | TypeLibFuncFlags.FImmediateBind)]
 		extern public virtual void FastBoot(out bool pVal1, out bool pVal2);
 	}
 }

@@ -43,7 +43,7 @@ namespace PrideNor
 
 		[DispId(31)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc(4372)]
+		[TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FDefaultCollelem | TypeLibFuncFlags.FImmediateBind)]
 		void FastBoot(out bool pVal1, out bool pVal2);
 	}
 }
