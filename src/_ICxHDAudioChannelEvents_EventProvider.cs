@@ -31,14 +31,12 @@ namespace PrideNor
 
 		private void Init()
 		{
-			IConnectionPoint cntctpnt = null;
 			// The byte-array Guid constructor needs exactly 16 bytes and reads the first eight
 			// little-endian, so the array order differs from the string form.
 			Guid riid = new Guid(new byte[] { 38, 38, 191, 65, 52, 22, 231, 72, 165, 48, 96, 229, 82, 13, 189, 234 });
 			// The ComTypes method does not preserve the HRESULT, so a missing connection point
 			// throws a COMException.
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out cntctpnt);
-			m_ConnectionPoint = (IConnectionPoint)cntctpnt;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

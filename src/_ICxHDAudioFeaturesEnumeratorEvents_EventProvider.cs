@@ -16,14 +16,12 @@ namespace PrideNor
 
 		private void Init()
 		{
-			IConnectionPoint cntctpnt = null;
 			// The Guid needs exactly 16 bytes; the first eight are read little-endian, not in
 			// string order.
 			Guid riid = new Guid(new byte[] { 203, 79, 134, 115, 103, 153, 135, 73, 174, 172, 10, 90, 133, 33, 142, 34 });
 			// With the ComTypes signature, a missing connection point throws a COMException
 			// instead of returning an HRESULT.
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out cntctpnt);
-			m_ConnectionPoint = (IConnectionPoint)cntctpnt;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

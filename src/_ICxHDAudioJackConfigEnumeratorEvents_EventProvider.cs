@@ -16,10 +16,8 @@ namespace PrideNor
 
 		private void Init()
 		{
-			IConnectionPoint cntctpnt = null;
 			Guid riid = new Guid(new byte[] { 152, 134, 201, 203, 252, 139, 38, 65, 164, 145, 115, 36, 234, 231, 76, 209 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out cntctpnt);
-			m_ConnectionPoint = (IConnectionPoint)cntctpnt;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

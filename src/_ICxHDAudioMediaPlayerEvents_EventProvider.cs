@@ -16,12 +16,10 @@ namespace PrideNor
 
 		private void Init()
 		{
-			IConnectionPoint cntctpnt = null;
 			// The Guid needs exactly 16 bytes; the first eight are read little-endian, not in
 			// string order.
 			Guid riid = new Guid(new byte[] { 255, 249, 63, 185, 7, 35, 111, 79, 132, 3, 28, 24, 28, 122, 144, 61 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out cntctpnt);
-			m_ConnectionPoint = (IConnectionPoint)cntctpnt;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

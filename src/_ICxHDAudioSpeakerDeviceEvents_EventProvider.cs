@@ -16,12 +16,10 @@ namespace PrideNor
 
 		private void Init()
 		{
-			IConnectionPoint cntctpnt = null;
 			// The Guid needs exactly 16 bytes; the first eight are read little-endian, not in
 			// string order.
 			Guid riid = new Guid(new byte[] { 92, 107, 61, 15, 170, 41, 206, 66, 147, 82, 122, 161, 79, 54, 118, 1 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out cntctpnt);
-			m_ConnectionPoint = (IConnectionPoint)cntctpnt;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
