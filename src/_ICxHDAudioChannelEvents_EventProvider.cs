@@ -65,8 +65,8 @@ namespace PrideNor
 			{
 				if (m_ConnectionPoint != null)
 				{
-					foreach (_ICxHDAudioChannelEvents_SinkHelper socket in m_aEventSinkHelpers)
-						m_ConnectionPoint.Unadvise(socket.m_dwCookie);
+					foreach (_ICxHDAudioChannelEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					Marshal.ReleaseComObject(m_ConnectionPoint);
 				}
 			}

@@ -21,7 +21,7 @@ namespace PrideNor
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_OnChangeSpeakerConfig(_ICxHDAudioJackConfigEnumeratorEvents_OnChangeSpeakerConfigEventHandler _pCxJackConfigSpeakerEvents)
+		public void add_OnChangeSpeakerConfig(_ICxHDAudioJackConfigEnumeratorEvents_OnChangeSpeakerConfigEventHandler handler)
 		{
 			// Locks this, so add and remove run one at a time. Any other code locking the provider
 			// also blocks them.
@@ -32,15 +32,15 @@ namespace PrideNor
 				// after the last handler is removed.
 				if (m_ConnectionPoint == null)
 					Init();
-				_ICxHDAudioJackConfigEnumeratorEvents_SinkHelper socket = new _ICxHDAudioJackConfigEnumeratorEvents_SinkHelper();
+				_ICxHDAudioJackConfigEnumeratorEvents_SinkHelper sinkHelper = new _ICxHDAudioJackConfigEnumeratorEvents_SinkHelper();
 				int cookie = 0;
 				// If Advise throws, the sink is never stored and the list stays unchanged.
-				m_ConnectionPoint.Advise(socket, out cookie);
-				socket.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 				// The delegate is set after Advise, so an early callback meets the sink's null
 				// check.
-				socket.m_OnChangeSpeakerConfigDelegate = _pCxJackConfigSpeakerEvents;
-				m_aEventSinkHelpers.Add(socket);
+				sinkHelper.m_OnChangeSpeakerConfigDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -48,7 +48,7 @@ namespace PrideNor
 			}
 		}
 
-		public void remove_OnChangeSpeakerConfig(_ICxHDAudioJackConfigEnumeratorEvents_OnChangeSpeakerConfigEventHandler _pCxJackConfigSpeakerEvents)
+		public void remove_OnChangeSpeakerConfig(_ICxHDAudioJackConfigEnumeratorEvents_OnChangeSpeakerConfigEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -63,13 +63,13 @@ namespace PrideNor
 						// added twice needs two removals, and no match changes nothing.
 						while (true)
 						{
-							_ICxHDAudioJackConfigEnumeratorEvents_SinkHelper socket = (_ICxHDAudioJackConfigEnumeratorEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (socket.m_OnChangeSpeakerConfigDelegate != null && socket.m_OnChangeSpeakerConfigDelegate.Equals(_pCxJackConfigSpeakerEvents))
+							_ICxHDAudioJackConfigEnumeratorEvents_SinkHelper sinkHelper = (_ICxHDAudioJackConfigEnumeratorEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_OnChangeSpeakerConfigDelegate != null && sinkHelper.m_OnChangeSpeakerConfigDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								// The sink leaves the list before Unadvise, so if Unadvise throws
 								// it is already gone from the list.
-								m_ConnectionPoint.Unadvise(socket.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// count was read before RemoveAt, so a value of 1 means the list
 								// is now empty. Releasing the connection point makes the next add
 								// run Init again.
@@ -130,8 +130,8 @@ namespace PrideNor
 			{
 				if (m_ConnectionPoint != null)
 				{
-					foreach (_ICxHDAudioJackConfigEnumeratorEvents_SinkHelper socket in m_aEventSinkHelpers)
-						m_ConnectionPoint.Unadvise(socket.m_dwCookie);
+					foreach (_ICxHDAudioJackConfigEnumeratorEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					Marshal.ReleaseComObject(m_ConnectionPoint);
 				}
 			}

@@ -46,8 +46,8 @@ namespace PrideNor
 			{
 				if (m_ConnectionPoint != null)
 				{
-					foreach (_ICxHDAudioMediaPlayerEvents_SinkHelper socket in m_aEventSinkHelpers)
-						m_ConnectionPoint.Unadvise(socket.m_dwCookie);
+					foreach (_ICxHDAudioMediaPlayerEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					Marshal.ReleaseComObject(m_ConnectionPoint);
 				}
 			}
