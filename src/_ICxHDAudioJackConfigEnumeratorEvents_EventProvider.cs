@@ -33,10 +33,8 @@ namespace PrideNor
 				if (m_ConnectionPoint == null)
 					Init();
 				_ICxHDAudioJackConfigEnumeratorEvents_SinkHelper sinkHelper = new _ICxHDAudioJackConfigEnumeratorEvents_SinkHelper();
-				int cookie = 0;
 				// If Advise throws, the sink is never stored and the list stays unchanged.
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				// The delegate is set after Advise, so an early callback meets the sink's null
 				// check.
 				sinkHelper.m_OnChangeSpeakerConfigDelegate = handler;
