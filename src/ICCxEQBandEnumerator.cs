@@ -15,7 +15,7 @@ namespace PrideNor
 	[Guid("B98B1D58-7CF2-4396-959F-6E37559A689B")]
 	[DefaultMember("Item")]
 	[ComImport]
-	public interface ICCxEQBandEnumerator : System.Collections.IEnumerable
+	public interface ICCxEQBandEnumerator : IEnumerable
 	{
 		/// <summary>
 		/// DispId -4 is DISPID_NEWENUM. The custom marshaler wraps the returned IEnumVARIANT as an
